@@ -3,6 +3,15 @@ using static Godot.Colors;
 
 namespace IslandTides;
 
+public enum HeroId
+{
+	Coco,
+	Pete,
+	Pear,
+	Apple,
+	Watermelon
+}
+
 /// <summary>Palette only - the hero drawing is shared, so each fruit is a colour swap.</summary>
 public readonly struct HeroDef
 {
