@@ -1,6 +1,3 @@
-using Godot;
-using static Godot.Colors;
-
 namespace IslandTides;
 
 public static class GameConfig

@@ -1,5 +1,4 @@
 using Godot;
-using static Godot.Colors;
 
 namespace IslandTides;
 

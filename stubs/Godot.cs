@@ -27,8 +27,6 @@ public struct Color
 		string.Format(CultureInfo.InvariantCulture, "({0:0.##}, {1:0.##}, {2:0.##}, {3:0.##})", R, G, B, A);
 }
 
-public static class Colors { }
-
 public static class Mathf
 {
 	public static int PosMod(int a, int b) => (a % b + b) % b;
